@@ -21,7 +21,7 @@ namespace ED_Webbrowser.Tests
 		{
 			using (var form = Ui.Open())
 			{
-				Ui.Get<Button>(form, "Button7").PerformClick();
+				Ui.Click(form, "Button7");
 				Assert.Equal("", Ui.Get<RichTextBox>(form, "RichTextBox1").Text);
 			}
 		}
@@ -33,7 +33,7 @@ namespace ED_Webbrowser.Tests
 			{
 				Clipboard.Clear();
 				Ui.Get<RichTextBox>(form, "RichTextBox1").Select(8, 4);
-				Ui.Get<Button>(form, "Button8").PerformClick();
+				Ui.Click(form, "Button8");
 				Assert.Equal("hier", Clipboard.GetText());
 			}
 		}
