@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 
 namespace ED_Webbrowser
 {
@@ -264,16 +262,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                WebBrowserDocumentCompletedEventHandler var_WebBrowser1_DocumentCompleted = WebBrowser1_DocumentCompleted;
                 if (_WebBrowser1 != null)
                 {
-                    _WebBrowser1.DocumentCompleted -= var_WebBrowser1_DocumentCompleted;
+                    _WebBrowser1.DocumentCompleted -= WebBrowser1_DocumentCompleted;
                 }
 
                 _WebBrowser1 = value;
                 if (_WebBrowser1 != null)
                 {
-                    _WebBrowser1.DocumentCompleted += var_WebBrowser1_DocumentCompleted;
+                    _WebBrowser1.DocumentCompleted += WebBrowser1_DocumentCompleted;
                 }
             }
         }
@@ -290,16 +287,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button1_Click = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= var_Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += var_Button1_Click;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -316,16 +312,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button2_Click = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= var_Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += var_Button2_Click;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -342,16 +337,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button3_Click = Button3_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= var_Button3_Click;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += var_Button3_Click;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
@@ -368,16 +362,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button4_Click = Button4_Click;
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= var_Button4_Click;
+                    _Button4.Click -= Button4_Click;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += var_Button4_Click;
+                    _Button4.Click += Button4_Click;
                 }
             }
         }
@@ -394,16 +387,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button5_Click = Button5_Click;
                 if (_Button5 != null)
                 {
-                    _Button5.Click -= var_Button5_Click;
+                    _Button5.Click -= Button5_Click;
                 }
 
                 _Button5 = value;
                 if (_Button5 != null)
                 {
-                    _Button5.Click += var_Button5_Click;
+                    _Button5.Click += Button5_Click;
                 }
             }
         }
@@ -420,16 +412,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_TextBox2_TextChanged = TextBox_TextChanged;
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged -= var_TextBox2_TextChanged;
+                    _TextBox2.TextChanged -= TextBox_TextChanged;
                 }
 
                 _TextBox2 = value;
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged += var_TextBox2_TextChanged;
+                    _TextBox2.TextChanged += TextBox_TextChanged;
                 }
             }
         }
@@ -446,16 +437,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button6_Click = Button6_Click;
                 if (_Button6 != null)
                 {
-                    _Button6.Click -= var_Button6_Click;
+                    _Button6.Click -= Button6_Click;
                 }
 
                 _Button6 = value;
                 if (_Button6 != null)
                 {
-                    _Button6.Click += var_Button6_Click;
+                    _Button6.Click += Button6_Click;
                 }
             }
         }
@@ -472,16 +462,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_RichTextBox1_TextChanged = RichTextBox1_TextChanged;
                 if (_RichTextBox1 != null)
                 {
-                    _RichTextBox1.TextChanged -= var_RichTextBox1_TextChanged;
+                    _RichTextBox1.TextChanged -= RichTextBox1_TextChanged;
                 }
 
                 _RichTextBox1 = value;
                 if (_RichTextBox1 != null)
                 {
-                    _RichTextBox1.TextChanged += var_RichTextBox1_TextChanged;
+                    _RichTextBox1.TextChanged += RichTextBox1_TextChanged;
                 }
             }
         }
@@ -498,16 +487,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button7_Click = Button7_Click;
                 if (_Button7 != null)
                 {
-                    _Button7.Click -= var_Button7_Click;
+                    _Button7.Click -= Button7_Click;
                 }
 
                 _Button7 = value;
                 if (_Button7 != null)
                 {
-                    _Button7.Click += var_Button7_Click;
+                    _Button7.Click += Button7_Click;
                 }
             }
         }
@@ -524,16 +512,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button8_Click = Button8_Click;
                 if (_Button8 != null)
                 {
-                    _Button8.Click -= var_Button8_Click;
+                    _Button8.Click -= Button8_Click;
                 }
 
                 _Button8 = value;
                 if (_Button8 != null)
                 {
-                    _Button8.Click += var_Button8_Click;
+                    _Button8.Click += Button8_Click;
                 }
             }
         }
@@ -550,16 +537,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_ListBox1_SelectedIndexChanged = ListBox1_SelectedIndexChanged;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged -= var_ListBox1_SelectedIndexChanged;
+                    _ListBox1.SelectedIndexChanged -= ListBox1_SelectedIndexChanged;
                 }
 
                 _ListBox1 = value;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged += var_ListBox1_SelectedIndexChanged;
+                    _ListBox1.SelectedIndexChanged += ListBox1_SelectedIndexChanged;
                 }
             }
         }
@@ -576,16 +562,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button9_Click = Button9_Click;
                 if (_Button9 != null)
                 {
-                    _Button9.Click -= var_Button9_Click;
+                    _Button9.Click -= Button9_Click;
                 }
 
                 _Button9 = value;
                 if (_Button9 != null)
                 {
-                    _Button9.Click += var_Button9_Click;
+                    _Button9.Click += Button9_Click;
                 }
             }
         }
@@ -602,16 +587,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button10_Click = Button10_Click;
                 if (_Button10 != null)
                 {
-                    _Button10.Click -= var_Button10_Click;
+                    _Button10.Click -= Button10_Click;
                 }
 
                 _Button10 = value;
                 if (_Button10 != null)
                 {
-                    _Button10.Click += var_Button10_Click;
+                    _Button10.Click += Button10_Click;
                 }
             }
         }
@@ -628,16 +612,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button11_Click = Button11_Click;
                 if (_Button11 != null)
                 {
-                    _Button11.Click -= var_Button11_Click;
+                    _Button11.Click -= Button11_Click;
                 }
 
                 _Button11 = value;
                 if (_Button11 != null)
                 {
-                    _Button11.Click += var_Button11_Click;
+                    _Button11.Click += Button11_Click;
                 }
             }
         }
@@ -654,16 +637,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button12_Click = Button12_Click;
                 if (_Button12 != null)
                 {
-                    _Button12.Click -= var_Button12_Click;
+                    _Button12.Click -= Button12_Click;
                 }
 
                 _Button12 = value;
                 if (_Button12 != null)
                 {
-                    _Button12.Click += var_Button12_Click;
+                    _Button12.Click += Button12_Click;
                 }
             }
         }
@@ -696,16 +678,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button13_Click = Button13_Click;
                 if (_Button13 != null)
                 {
-                    _Button13.Click -= var_Button13_Click;
+                    _Button13.Click -= Button13_Click;
                 }
 
                 _Button13 = value;
                 if (_Button13 != null)
                 {
-                    _Button13.Click += var_Button13_Click;
+                    _Button13.Click += Button13_Click;
                 }
             }
         }
@@ -722,16 +703,15 @@ namespace ED_Webbrowser
             [System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                EventHandler var_Button14_Click = Button14_Click;
                 if (_Button14 != null)
                 {
-                    _Button14.Click -= var_Button14_Click;
+                    _Button14.Click -= Button14_Click;
                 }
 
                 _Button14 = value;
                 if (_Button14 != null)
                 {
-                    _Button14.Click += var_Button14_Click;
+                    _Button14.Click += Button14_Click;
                 }
             }
         }
