@@ -414,13 +414,13 @@ namespace ED_Webbrowser
             {
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged -= TextBox_TextChanged;
+                    _TextBox2.TextChanged -= TextBox2_TextChanged;
                 }
 
                 _TextBox2 = value;
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged += TextBox_TextChanged;
+                    _TextBox2.TextChanged += TextBox2_TextChanged;
                 }
             }
         }

@@ -51,7 +51,7 @@ namespace ED_Webbrowser
 			WebBrowser1.Navigate("http://google.de");
 		}
 
-		private void TextBox_TextChanged(object sender, EventArgs e)
+		private void TextBox2_TextChanged(object sender, EventArgs e)
 		{
 		}
 
