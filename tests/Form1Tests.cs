@@ -7,16 +7,6 @@ namespace ED_Webbrowser.Tests
 	public class Form1Tests
 	{
 		[Fact]
-		public void StartOpensTheTitledWindowWithItsFavourites()
-		{
-			using (var form = Ui.Open())
-			{
-				Assert.Equal("PELRADOR-Webbrowser", form.Text);
-				Assert.Equal(new[] { "http://youtube.com", "http://wikipedia.com" }, Ui.Get<ListBox>(form, "ListBox1").Items.Cast<string>());
-			}
-		}
-
-		[Fact]
 		public void NotizenLoeschenEmptiesTheNotes()
 		{
 			using (var form = Ui.Open())

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,11 +7,13 @@ namespace ED_Webbrowser.Tests
 	public class NavigationTests
 	{
 		[Fact]
-		public void StartLoadsTheStartPage()
+		public void StartOpensTheTitledWindowWithItsFavouritesAndLoadsTheStartPage()
 		{
-			using (var form = Ui.Create())
+			using (var form = new Form1())
 			{
 				Assert.Equal("http://google.de/", Ui.Loaded(form, form.Show));
+				Assert.Equal("PELRADOR-Webbrowser", form.Text);
+				Assert.Equal(new[] { "http://youtube.com", "http://wikipedia.com" }, Ui.Get<ListBox>(form, "ListBox1").Items.Cast<string>());
 			}
 		}
 

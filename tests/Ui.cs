@@ -20,15 +20,10 @@ namespace ED_Webbrowser.Tests
 			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:9");
 		}
 
-		public static Form1 Create()
-		{
-			return new Form1();
-		}
-
 		// Shows a new window and waits until its start page has loaded.
 		public static Form1 Open()
 		{
-			var form = Create();
+			var form = new Form1();
 			Loaded(form, form.Show);
 			return form;
 		}
